@@ -40,6 +40,136 @@ namespace NorsaDex {
         }
     }
     
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class consultaMSIRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.tcs.com/BancsAPIWebservices/BancsAPIWebservices", Order=0)]
+        public consultaRequest consultaRequest;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class consultaMSIResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.tcs.com/BancsAPIWebservices/BancsAPIWebservices", Order=0)]
+        public consultaResponse consultaResponse;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class descargarFicheroOperationRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.tcs.com/BancsAPIWebservices/BancsAPIWebservices", Order=0)]
+        public agentInfo agentInfo;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class descargarFicheroOperationResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.tcs.com/BancsAPIWebservices/BancsAPIWebservices", Order=0)]
+        public base64Binary file;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class getCatalogueDetailsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.tcs.com/BancsAPIWebservices/BancsAPIWebservices", Order=0)]
+        public catalogueRequest catalogueRequest;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class getCatalogueDetailsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.tcs.com/BancsAPIWebservices/BancsAPIWebservices", Order=0)]
+        public catalogueResponse catalogueResponse;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class getEndorsementDetailsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.tcs.com/BancsAPIWebservices/BancsAPIWebservices", Order=0)]
+        public endorsementRequest endorsementRequest;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class getEndorsementDetailsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.tcs.com/BancsAPIWebservices/BancsAPIWebservices", Order=0)]
+        public endorsementResponse endorsementResponse;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class getIssuanceDetailsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.tcs.com/BancsAPIWebservices/BancsAPIWebservices", Order=0)]
+        public issuanceRequest issuanceRequest;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class getIssuanceDetailsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.tcs.com/BancsAPIWebservices/BancsAPIWebservices", Order=0)]
+        public issuanceResponse issuanceResponse;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class searchDetailsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.tcs.com/BancsAPIWebservices/BancsAPIWebservices", Order=0)]
+        public searchRequest searchRequest;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class searchDetailsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.tcs.com/BancsAPIWebservices/BancsAPIWebservices", Order=0)]
+        public searchResponse searchResponse;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class versionRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.tcs.com/BancsAPIWebservices/BancsAPIWebservices", Order=0)]
+        public string version;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class versionResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="versionResponse", Namespace="http://www.tcs.com/BancsAPIWebservices/BancsAPIWebservices", Order=0)]
+        public string versionResponse1;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public interface integratorPortChannel : NorsaDex.integratorPort, System.ServiceModel.IClientChannel {
+    }
+    
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class integratorPortClient : System.ServiceModel.ClientBase<NorsaDex.integratorPort>, integratorPort {

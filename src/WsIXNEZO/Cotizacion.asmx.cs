@@ -1,7 +1,6 @@
 namespace WsIXNEZO
 {
     using NorsaDex;
-    using BRIRIVO.Suite.CustomWebServices;
     using System;
     using System.IO;
     using System.Net;

@@ -142,4 +142,101 @@ namespace WsIXNEZO {
         /// </summary>
         public string IDEstado;
     }
+    /// <summary>
+    /// Esta clase define los datos del vehículo, del conductor y del pago que se envían para cotizar.
+    /// </summary>
+    public class DatosEnvio {
+        public string Marca;
+        public string Modelo;
+        public string Descripcion;
+        public string DescripcionCompleta;
+        public string DigitoAmis;
+        public string CPostal;
+        public string Colonia;
+        public string Edad;
+        public string Genero;
+        public string Fnacimiento;
+        public string Paquete;
+        public string FormaPago;
+        public string MetodoPago;
+        public string InicioVig;
+        public string FinVig;
+        public string Descuento;
+        public string grupo;
+        public string TipoCotizacion;
+        public string CorreoVendedor;
+        public string Tarjeta;
+        public string NombreTarjeta;
+        public string ApellidoPTarjeta;
+        public string ApellidoMTarjeta;
+        public string Fechavencimiento;
+        public string CVV;
+    }
+    /// <summary>
+    /// Esta clase define los datos de la cotización más los del cliente necesarios para emitir la póliza.
+    /// </summary>
+    public class EmisionEnvio {
+        public string Marca;
+        public string Modelo;
+        public string Descripcion;
+        public string DescripcionCompleta;
+        public string DigitoAmis;
+        public string CPostal;
+        public string Colonia;
+        public string Edad;
+        public string Genero;
+        public string Fnacimiento;
+        public string Paquete;
+        public string FormaPago;
+        public string MetodoPago;
+        public string InicioVig;
+        public string FinVig;
+        public string Descuento;
+        public string grupo;
+        public string TipoCotizacion;
+        public string Correo;
+        public string Tarjeta;
+        public string NombreTarjeta;
+        public string ApellidoPTarjeta;
+        public string ApellidoMTarjeta;
+        public string Fechavencimiento;
+        public string CVV;
+        public int MSI;
+        public string Nombre;
+        public string ApellidoPaterno;
+        public string ApellidoMaterno;
+        public string RFC;
+        public string Celular;
+        public string Calle;
+        public string NumExterior;
+        public string NumInterior;
+        public string Serie;
+        public string Placas;
+        public string NoMotor;
+        public string IdCotizacionIXNEZO;
+    }
+    /// <summary>
+    /// Esta clase define la respuesta de la cotización: primas, pagos, el id de cotización o el error.
+    /// </summary>
+    public class DatosRespuestaIXNEZO {
+        public string PrimaNeta;
+        public string PrimaTotal;
+        public string IVA;
+        public string PrimerPago;
+        public string PagosSubs;
+        public string DER;
+        public string DES;
+        public string RecargoInicial;
+        public string MensajeError;
+        public string COTID = "";
+        public bool ErrorWs;
+    }
+    /// <summary>
+    /// Esta clase define la respuesta de la emisión: el número de póliza o el error.
+    /// </summary>
+    public class DatosRespuestaEmision {
+        public bool ErrorEmision;
+        public string Error;
+        public string Poliza;
+    }
 }

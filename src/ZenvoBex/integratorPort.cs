@@ -1,4 +1,5 @@
 namespace ZenvoBex {
+    using NorsaDex;
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System.ServiceModel;
