@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="WSAXA.asmx.cs" Class="WsIXNEZO.WsIXNEZO" %>
