@@ -122,7 +122,7 @@ namespace WsIXNEZO
                 cotizarIXNEZOClass.InfoParty[0].isAlsoPolicyHolder = "Yes";
                 cotizarIXNEZOClass.InfoParty[0].occupation = "INDP";
                 DireccionIXNEZO direccionIXNEZO = new DireccionIXNEZO();
-                funcionesGenerales.LogSeguimientoFlujo(Datos.CPostal + "******************************" + DateTime.Now.ToString("yyyyMMdd hh:mm:ss"));
+                funcionesGenerales.LogSeguimientoFlujo(Datos.CPostal + "******************************" + DateTime.Now.ToString("yyyyMMdd HH:mm:ss"));
                 direccionIXNEZO = funcionesGenerales.getDireccion(Datos.CPostal, (DatosEmision ?? new EmisionEnvio()).Colonia ?? "");
                 cotizarIXNEZOClass.InfoContact[0].contactType = "Permanent";
                 cotizarIXNEZOClass.InfoContact[0].city = Convert.ToInt32(direccionIXNEZO.IDCiudad).ToString();
@@ -173,13 +173,17 @@ namespace WsIXNEZO
                     textWriter.Close();
                     integratorPortClient integratorPortClient = ixneZoClass.GenerarEndPoint();
                     ChannelFactory<integratorPortChannel> channelFactory = new ChannelFactory<integratorPortChannel>("integratorBancsSoap");
-                    funcionesGenerales.LogSeguimientoFlujo("Inicia conexion para cotizacion con IXNEZO, " + DateTime.Now.ToString("yyyyMMdd hh:mm:ss"));
+                    funcionesGenerales.LogSeguimientoFlujo("Inicia conexion para cotizacion con IXNEZO, " + DateTime.Now.ToString("yyyyMMdd HH:mm:ss"));
                     cotizarIXNEZOClass.ResponseCotIXNEZO = integratorPortClient.getIssuanceDetails(cotizarIXNEZOClass.RequestIssuance);
-                    funcionesGenerales.LogSeguimientoFlujo("Concluye conexion para cotizacion con IXNEZO, " + DateTime.Now.ToString("yyyyMMdd hh:mm:ss"));
-                    StreamWriter textWriter2 = new StreamWriter("E:\\WEB\\agenteinteligente\\Resources\\media\\XMLs\\IXNEZO\\" + DateTime.Now.ToString("ddMMyyyy") + " - " + DateTime.Now.ToString("HHmm") + "_" + ParteNombreArchivo(Datos.CPostal) + "_" + ParteNombreArchivo(Datos.Descripcion) + "_" + ParteNombreArchivo(Datos.Modelo) + "_" + cotizarIXNEZOClass.IssuanceIXNEZO.typeOperation.ToString() + "_response.xml");
-                    XmlSerializer xmlSerializer2 = new XmlSerializer(cotizarIXNEZOClass.ResponseCotIXNEZO.GetType());
-                    xmlSerializer2.Serialize(textWriter2, cotizarIXNEZOClass.ResponseCotIXNEZO);
-                    textWriter2.Close();
+                    integratorPortClient.Close();
+                    channelFactory.Close();
+                    funcionesGenerales.LogSeguimientoFlujo("Concluye conexion para cotizacion con IXNEZO, " + DateTime.Now.ToString("yyyyMMdd HH:mm:ss"));
+                    using (StreamWriter textWriter2 = new StreamWriter("E:\\WEB\\agenteinteligente\\Resources\\media\\XMLs\\IXNEZO\\" + DateTime.Now.ToString("ddMMyyyy") + " - " + DateTime.Now.ToString("HHmm") + "_" + ParteNombreArchivo(Datos.CPostal) + "_" + ParteNombreArchivo(Datos.Descripcion) + "_" + ParteNombreArchivo(Datos.Modelo) + "_" + cotizarIXNEZOClass.IssuanceIXNEZO.typeOperation.ToString() + "_response.xml"))
+                    {
+                        XmlSerializer xmlSerializer2 = new XmlSerializer(cotizarIXNEZOClass.ResponseCotIXNEZO.GetType());
+                        xmlSerializer2.Serialize(textWriter2, cotizarIXNEZOClass.ResponseCotIXNEZO);
+                        textWriter2.Close();
+                    }
                     if (cotizarIXNEZOClass.ResponseCotIXNEZO.errorDetails[0].errorMessage == "SUCCESS" || cotizarIXNEZOClass.ResponseCotIXNEZO.errorDetails[0].errorMessage == "")
                     {
                         datosRespuestaIXNEZO.PrimaNeta = cotizarIXNEZOClass.ResponseCotIXNEZO.issuanceDetails[0].quoteInfo[0].receiptsInfo.netPremium.ToString();
@@ -210,13 +214,15 @@ namespace WsIXNEZO
                 catch (Exception ex)
                 {
                     datosRespuestaIXNEZO.ErrorWs = true;
-                    datosRespuestaIXNEZO.MensajeError = ex.StackTrace.ToString();
+                    datosRespuestaIXNEZO.MensajeError = ex.Message.ToString();
                     funcionesGenerales.LogSeguimientoFlujo("Error en la cotización de la póliza : " + ex.StackTrace.ToString());
                 }
             }
             catch (Exception ex2)
             {
                 funcionesGenerales.LogSeguimientoFlujo("**Error en cotización Inicial paso 2: " + Datos.Marca + "|" + Datos.Modelo + "|" + Datos.Descripcion + "|" + ex2.Message.ToString() + "|" + ex2.StackTrace.ToString() + "**");
+                datosRespuestaIXNEZO.ErrorWs = true;
+                datosRespuestaIXNEZO.MensajeError = ex2.Message.ToString();
             }
             return datosRespuestaIXNEZO;
         }
@@ -429,6 +435,7 @@ namespace WsIXNEZO
                 {
                     restToken = tokenIXNEZOSoapClient.TokenizarIXNEZO(envioToken);
                 }
+                tokenIXNEZOSoapClient.Close();
                 IXNEZOCot.policyInfo.issuanceCardInfo = new cardInfo[1];
                 IXNEZOCot.policyInfo.issuanceCardInfo[0] = new cardInfo();
                 IXNEZOCot.policyInfo.issuanceCardInfo[0].prioritySequenceNumber = "1";
@@ -568,6 +575,8 @@ namespace WsIXNEZO
                 integratorPortClient integratorPortClient = ixneZoClass.GenerarEndPoint();
                 ChannelFactory<integratorPortChannel> channelFactory = new ChannelFactory<integratorPortChannel>("integratorBancsSoap");
                 issuanceResponse issuanceResponse = integratorPortClient.getIssuanceDetails(cotizarIXNEZOClass.RequestIssuance);
+                integratorPortClient.Close();
+                channelFactory.Close();
             }
             catch (Exception)
             {

@@ -36,7 +36,9 @@ namespace WsIXNEZO
             try
             {
                 funcionesGenerales.LogSeguimientoFlujo("Inicia emisión de la cotización " + cotId);
-                issuanceResponse response = new IXNEZOClass().GenerarEndPoint().getIssuanceDetails(request);
+                integratorPortClient cliente = new IXNEZOClass().GenerarEndPoint();
+                issuanceResponse response = cliente.getIssuanceDetails(request);
+                cliente.Close();
                 string mensaje = response.errorDetails[0].errorMessage;
                 if (mensaje == "SUCCESS" || mensaje == "")
                 {

@@ -36,6 +36,8 @@ namespace WsIXNEZO
             catch (Exception Ex)
             {
                 Log.LogSeguimientoFlujo("**Error en cotización Inicial: " + datos.Marca + "|" + datos.Modelo + "|" + datos.Descripcion + "|" + Ex.Message.ToString() + "**");
+                Cotizacion.ErrorWs = true;
+                Cotizacion.MensajeError = Ex.Message.ToString();
             }
 
             return Cotizacion;
@@ -102,6 +104,11 @@ namespace WsIXNEZO
                 SetTimer();
                 Emision = emision.EmitirIXNEZO(respuestaCotizacion.COTID, DatosEmision);
             }
+            else
+            {
+                Emision.ErrorEmision = true;
+                Emision.Error = respuestaCotizacion.MensajeError;
+            }
 
 
             return Emision;
@@ -150,6 +157,11 @@ namespace WsIXNEZO
                 SetTimer();
                 Emision = emision.EmitirIXNEZO(respuestaCotizacion.COTID, DatosEmision);
             }
+            else
+            {
+                Emision.ErrorEmision = true;
+                Emision.Error = respuestaCotizacion.MensajeError;
+            }
             return Emision;
 
         }
@@ -178,11 +190,14 @@ namespace WsIXNEZO
             {
                 tokenIXNEZOResponse = tokenIXNEZO.TokenizarIXNEZO(envioToken);
             }
+            tokenIXNEZO.Close();
             DatosRespuestaIXNEZO respuestaCotizacion = cotizacion.CotizacionIXNEZO(datos, null);
 
             return respuestaCotizacion;
 
         }
+
+        private static System.Timers.Timer timerActivo;
 
         private static void SetTimer()
         {
@@ -191,6 +206,8 @@ namespace WsIXNEZO
             aTimer.Elapsed += OnTimedEvent;
             aTimer.AutoReset = true;
             aTimer.Enabled = true;
+            // Queda un solo temporizador: el de la llamada anterior se detiene y se libera.
+            System.Threading.Interlocked.Exchange(ref timerActivo, aTimer)?.Dispose();
         }
 
         private static void OnTimedEvent(Object source, ElapsedEventArgs e)
@@ -227,6 +244,7 @@ namespace WsIXNEZO
                 response = endpoint.getPolicyDocument(getPolicyDocumentRequest.Item, getPolicyDocumentRequest.agentInfo);
                 URL = ((NorsaDex.downloadDocumentResponse)response).DownloadDocumentUrl;
             }
+            endpoint.Close();
             System.IO.StreamWriter logResponse2 = new System.IO.StreamWriter(RutaXmlIXNEZO(Poliza + "_URL_response.xml"));
             // Creamos una instancia de la clase SerializerXml
             XmlSerializer serializer2 = new XmlSerializer(response.GetType());
@@ -270,6 +288,8 @@ namespace WsIXNEZO
         }
 
       
+        private static System.Timers.Timer timerActivo;
+
         private static void SetTimer()
         {
             System.Timers.Timer aTimer = new System.Timers.Timer(50000);
@@ -277,6 +297,8 @@ namespace WsIXNEZO
             aTimer.Elapsed += OnTimedEvent;
             aTimer.AutoReset = true;
             aTimer.Enabled = true;
+            // Queda un solo temporizador: el de la llamada anterior se detiene y se libera.
+            System.Threading.Interlocked.Exchange(ref timerActivo, aTimer)?.Dispose();
         }
 
         private static void OnTimedEvent(Object source, ElapsedEventArgs e)

@@ -72,11 +72,31 @@ namespace WsIXNEZO.Tests
         }
 
         [Fact]
+        public void ObtenerCotizacion_FechaIlegible_DaError()
+        {
+            DatosRespuestaIXNEZO respuesta = new WsIXNEZO().ObtenerCotizacion(DatosCotizacion("15/13/2026", "2027-12-15"));
+            Assert.True(respuesta.ErrorWs);
+            Assert.False(string.IsNullOrEmpty(respuesta.MensajeError));
+            Assert.Equal("", respuesta.COTID);
+        }
+
+        [Fact]
         public void ObtenerEmision_PagoConVisa_DaElNumeroDePoliza()
         {
             DatosRespuestaEmision respuesta = new WsIXNEZO().ObtenerEmision(DatosEmision());
             Assert.False(respuesta.ErrorEmision, respuesta.Error);
             Assert.False(string.IsNullOrEmpty(respuesta.Poliza));
+        }
+
+        [Fact]
+        public void ObtenerEmision_CotizacionConError_DaElErrorSinEmitir()
+        {
+            EmisionEnvio datos = DatosEmision();
+            datos.FinVig = "2026-12-01";
+            DatosRespuestaEmision respuesta = new WsIXNEZO().ObtenerEmision(datos);
+            Assert.True(respuesta.ErrorEmision);
+            Assert.Contains("vigencia", respuesta.Error);
+            Assert.Null(respuesta.Poliza);
         }
 
         [Fact]
@@ -96,10 +116,10 @@ namespace WsIXNEZO.Tests
         }
 
         [Fact]
-        public void ObtenerCotizacionPruebas_TokenizaYCotizaSinDatos()
+        public void ObtenerCotizacionPruebas_TokenizaYSinDatosDaError()
         {
             DatosRespuestaIXNEZO respuesta = new WsIXNEZO().ObtenerCotizacionPruebas();
-            Assert.False(respuesta.ErrorWs);
+            Assert.True(respuesta.ErrorWs);
             Assert.Equal("", respuesta.COTID);
         }
 
@@ -107,7 +127,7 @@ namespace WsIXNEZO.Tests
         public void ObtenerEmisionPruebas_SinCotizacionNoEmite()
         {
             DatosRespuestaEmision respuesta = new WsIXNEZO().ObtenerEmisionPruebas();
-            Assert.False(respuesta.ErrorEmision);
+            Assert.True(respuesta.ErrorEmision);
             Assert.Null(respuesta.Poliza);
         }
 
