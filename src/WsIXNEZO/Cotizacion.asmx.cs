@@ -13,7 +13,7 @@ namespace WsIXNEZO
         {
             DatosRespuestaIXNEZO datosRespuestaIXNEZO = new DatosRespuestaIXNEZO();
             CotizarIXNEZOClass cotizarIXNEZOClass = new CotizarIXNEZOClass();
-            IXNEZOClass ixneZoClass = new IXNEZOClass();
+            IXNEZOClass ixnezoClass = new IXNEZOClass();
             FuncionesGenerales funcionesGenerales = new FuncionesGenerales();
             try
             {
@@ -151,7 +151,7 @@ namespace WsIXNEZO
                 cotizarIXNEZOClass.RequestIssuance.issuance.issuePolicyInfo = cotizarIXNEZOClass.policyInfo;
                 cotizarIXNEZOClass.CoberturasIXNEZO[0].paymentFrequency = paymentFrequency;
                 cotizarIXNEZOClass.CoberturasIXNEZO[0].package = Datos.Paquete;
-                cotizarIXNEZOClass.DetalleCobertura = this.CotizarIXNEZOClass(cotizarIXNEZOClass.CoberturasIXNEZO[0].package);
+                cotizarIXNEZOClass.DetalleCobertura = CoberturasPaquete(cotizarIXNEZOClass.CoberturasIXNEZO[0].package);
                 cotizarIXNEZOClass.CoberturasIXNEZO[0].riskCoverDetails = cotizarIXNEZOClass.DetalleCobertura;
                 cotizarIXNEZOClass.RequestIssuance.issuance.packageCoverInfo = cotizarIXNEZOClass.CoberturasIXNEZO;
                 cotizarIXNEZOClass.Infoquickquote[0].paymentFrequency = paymentFrequency;
@@ -171,7 +171,7 @@ namespace WsIXNEZO
                     XmlSerializer xmlSerializer = new XmlSerializer(cotizarIXNEZOClass.RequestCotIXNEZO.GetType());
                     xmlSerializer.Serialize(textWriter, cotizarIXNEZOClass.RequestCotIXNEZO);
                     textWriter.Close();
-                    integratorPortClient integratorPortClient = ixneZoClass.GenerarEndPoint();
+                    integratorPortClient integratorPortClient = ixnezoClass.GenerarEndPoint();
                     ChannelFactory<integratorPortChannel> channelFactory = new ChannelFactory<integratorPortChannel>("integratorBancsSoap");
                     funcionesGenerales.LogSeguimientoFlujo("Inicia conexion para cotizacion con IXNEZO, " + DateTime.Now.ToString("yyyyMMdd HH:mm:ss"));
                     cotizarIXNEZOClass.ResponseCotIXNEZO = integratorPortClient.getIssuanceDetails(cotizarIXNEZOClass.RequestIssuance);
@@ -236,18 +236,18 @@ namespace WsIXNEZO
             return string.Join("_", valor.Split(Path.GetInvalidFileNameChars()));
         }
 
-        public coverageInfo[] CotizarIXNEZOClass(string Cobertura)
+        public coverageInfo[] CoberturasPaquete(string Paquete)
         {
             coverageInfo[] array = new coverageInfo[10];
-            if (Cobertura == "AM")
+            if (Paquete == "AM")
             {
                 Array.Resize(ref array, 11);
             }
-            else if (Cobertura == "ES")
+            else if (Paquete == "ES")
             {
                 Array.Resize(ref array, 9);
             }
-            else if (Cobertura == "BA")
+            else if (Paquete == "BA")
             {
                 Array.Resize(ref array, 6);
             }
@@ -256,7 +256,7 @@ namespace WsIXNEZO
             array[0].coverApplicable = "YES";
             array[0].sumInsured = 3000000m;
             array[0].sumInsuredSpecified = true;
-            if (Cobertura == "AM")
+            if (Paquete == "AM")
             {
                 array[1] = new coverageInfo();
                 array[1].coverCode = "RC";
@@ -266,7 +266,7 @@ namespace WsIXNEZO
                 array[1].sumInsured = 3000000m;
                 array[1].sumInsuredSpecified = true;
             }
-            else if (Cobertura == "ES" || Cobertura == "BA")
+            else if (Paquete == "ES" || Paquete == "BA")
             {
                 array[1] = new coverageInfo();
                 array[1].coverCode = "RC";
@@ -276,7 +276,7 @@ namespace WsIXNEZO
                 array[1].sumInsured = 3000000m;
                 array[1].sumInsuredSpecified = true;
             }
-            if (Cobertura == "AM")
+            if (Paquete == "AM")
             {
                 array[2] = new coverageInfo();
                 array[2].coverCode = "GMO";
@@ -284,7 +284,7 @@ namespace WsIXNEZO
                 array[2].sumInsured = 80000m;
                 array[2].sumInsuredSpecified = true;
             }
-            else if (Cobertura == "ES" || Cobertura == "BA")
+            else if (Paquete == "ES" || Paquete == "BA")
             {
                 array[2] = new coverageInfo();
                 array[2].coverCode = "GMO";
@@ -301,7 +301,7 @@ namespace WsIXNEZO
             array[5] = new coverageInfo();
             array[5].coverCode = "RCEXTR";
             array[5].coverApplicable = "YES";
-            if (Cobertura == "AM")
+            if (Paquete == "AM")
             {
                 array[6] = new coverageInfo();
                 array[6].coverCode = "RT";
@@ -327,7 +327,7 @@ namespace WsIXNEZO
                 array[10].coverCode = "EXTRC";
                 array[10].coverApplicable = "YES";
             }
-            else if (Cobertura == "ES")
+            else if (Paquete == "ES")
             {
                 array[5] = new coverageInfo();
                 array[5].coverCode = "RCEXTR";
@@ -453,10 +453,10 @@ namespace WsIXNEZO
             return IXNEZOCot;
         }
 
-        public string CotizacionIXNEZO1()
+        public string CotizacionExpressIXNEZO()
         {
             CotizarIXNEZOClass cotizarIXNEZOClass = new CotizarIXNEZOClass();
-            IXNEZOClass ixneZoClass = new IXNEZOClass();
+            IXNEZOClass ixnezoClass = new IXNEZOClass();
             cotizarIXNEZOClass.InfoRisk[0] = new riskInfo();
             cotizarIXNEZOClass.InfoParty[0] = new partyInfo();
             cotizarIXNEZOClass.InfoContact[0] = new contactInfo();
@@ -572,7 +572,7 @@ namespace WsIXNEZO
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
             try
             {
-                integratorPortClient integratorPortClient = ixneZoClass.GenerarEndPoint();
+                integratorPortClient integratorPortClient = ixnezoClass.GenerarEndPoint();
                 ChannelFactory<integratorPortChannel> channelFactory = new ChannelFactory<integratorPortChannel>("integratorBancsSoap");
                 issuanceResponse issuanceResponse = integratorPortClient.getIssuanceDetails(cotizarIXNEZOClass.RequestIssuance);
                 integratorPortClient.Close();

@@ -24,7 +24,7 @@ namespace WsIXNEZO
         public DatosRespuestaIXNEZO ObtenerCotizacion(DatosEnvio datos)
         {
             Cotizacion cotizacion = new Cotizacion();
-            string reglasIniciales = cotizacion.CotizacionIXNEZO1();
+            string reglasIniciales = cotizacion.CotizacionExpressIXNEZO();
             SetTimer();
             DatosRespuestaIXNEZO Cotizacion = new DatosRespuestaIXNEZO();
             FuncionesGenerales Log = new FuncionesGenerales();
@@ -83,7 +83,7 @@ namespace WsIXNEZO
             datos.CVV = DatosEmision.CVV;
             Cotizacion cotizacion = new Cotizacion();
             DatosRespuestaIXNEZO respuestaCotizacion = new DatosRespuestaIXNEZO();
-            string reglasIniciales = cotizacion.CotizacionIXNEZO1();
+            string reglasIniciales = cotizacion.CotizacionExpressIXNEZO();
             SetTimer();
             Log.LogSeguimientoFlujo("** Entra en cotización para  Emision Ws**");
             try
@@ -100,7 +100,7 @@ namespace WsIXNEZO
             }
             if (respuestaCotizacion.COTID != "" && !respuestaCotizacion.ErrorWs)
             {
-                string reglas = cotizacion.CotizacionIXNEZO1();
+                string reglas = cotizacion.CotizacionExpressIXNEZO();
                 SetTimer();
                 Emision = emision.EmitirIXNEZO(respuestaCotizacion.COTID, DatosEmision);
             }
@@ -148,12 +148,12 @@ namespace WsIXNEZO
             datos.Tarjeta = DatosEmision.Tarjeta;
             datos.CVV = DatosEmision.CVV;
             Cotizacion cotizacion = new Cotizacion();
-            string reglasIniciales = cotizacion.CotizacionIXNEZO1();
+            string reglasIniciales = cotizacion.CotizacionExpressIXNEZO();
             SetTimer();
             DatosRespuestaIXNEZO respuestaCotizacion = cotizacion.CotizacionIXNEZO(datos, DatosEmision);
             if (respuestaCotizacion.COTID != "" && !respuestaCotizacion.ErrorWs)
             {
-                string reglas = cotizacion.CotizacionIXNEZO1();
+                string reglas = cotizacion.CotizacionExpressIXNEZO();
                 SetTimer();
                 Emision = emision.EmitirIXNEZO(respuestaCotizacion.COTID, DatosEmision);
             }
@@ -171,7 +171,7 @@ namespace WsIXNEZO
         {
             DatosEnvio datos = new DatosEnvio();
             Cotizacion cotizacion = new Cotizacion();
-            string reglas = cotizacion.CotizacionIXNEZO1();
+            string reglas = cotizacion.CotizacionExpressIXNEZO();
             SetTimer();
             TokenIXNEZOSoapClient tokenIXNEZO = new TokenIXNEZOSoapClient();
             EnvioToken envioToken = new EnvioToken();
@@ -278,7 +278,7 @@ namespace WsIXNEZO
         public string ObtenerCotizacionPruebas()
         {
             Cotizacion cotizacion = new Cotizacion();
-            string reglasIniciales = cotizacion.CotizacionIXNEZO1();
+            string reglasIniciales = cotizacion.CotizacionExpressIXNEZO();
             SetTimer();
             DatosEnvio datos = new DatosEnvio();
             DatosRespuestaIXNEZO respuestaCotizacion = cotizacion.CotizacionIXNEZO(datos, null);

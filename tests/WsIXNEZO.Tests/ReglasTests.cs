@@ -13,11 +13,11 @@ namespace WsIXNEZO.Tests
 
         private static string Coberturas(string paquete)
         {
-            return string.Join(" ", new Cotizacion().CotizarIXNEZOClass(paquete).Select(c => c.coverCode + ":" + c.coverApplicable));
+            return string.Join(" ", new Cotizacion().CoberturasPaquete(paquete).Select(c => c.coverCode + ":" + c.coverApplicable));
         }
 
         [Fact]
-        public void CotizarIXNEZOClass_DaLasCoberturasDeCadaPaquete()
+        public void CoberturasPaquete_DaLasCoberturasDeCadaPaquete()
         {
             Assert.Equal("RCP:YES RC:YES GMO:YES SERVAS:YES DL:YES RCEXTR:YES RT:YES DM:YES CRI:YES ACC:YES EXTRC:YES", Coberturas("AM"));
             Assert.Equal("RCP:YES RC:YES GMO:YES SERVAS:YES DL:YES RCEXTR:NO RT:YES ACC:YES EXTRC:YES", Coberturas("ES"));
