@@ -214,15 +214,15 @@ namespace WsIXNEZO
                 catch (Exception ex)
                 {
                     datosRespuestaIXNEZO.ErrorWs = true;
-                    datosRespuestaIXNEZO.MensajeError = ex.Message.ToString();
-                    funcionesGenerales.LogSeguimientoFlujo("Error en la cotización de la póliza : " + ex.StackTrace.ToString());
+                    datosRespuestaIXNEZO.MensajeError = ex.Message;
+                    funcionesGenerales.LogSeguimientoFlujo("Error en la cotización de la póliza : " + ex.StackTrace);
                 }
             }
             catch (Exception ex2)
             {
-                funcionesGenerales.LogSeguimientoFlujo("**Error en cotización Inicial paso 2: " + Datos.Marca + "|" + Datos.Modelo + "|" + Datos.Descripcion + "|" + ex2.Message.ToString() + "|" + ex2.StackTrace.ToString() + "**");
+                funcionesGenerales.LogSeguimientoFlujo("**Error en cotización Inicial paso 2: " + Datos.Marca + "|" + Datos.Modelo + "|" + Datos.Descripcion + "|" + ex2.Message + "|" + ex2.StackTrace + "**");
                 datosRespuestaIXNEZO.ErrorWs = true;
-                datosRespuestaIXNEZO.MensajeError = ex2.Message.ToString();
+                datosRespuestaIXNEZO.MensajeError = ex2.Message;
             }
             return datosRespuestaIXNEZO;
         }
@@ -306,22 +306,22 @@ namespace WsIXNEZO
                 array[6] = new coverageInfo();
                 array[6].coverCode = "RT";
                 array[6].coverApplicable = "YES";
-                array[6].deductible = new decimal(10);
+                array[6].deductible = 10m;
                 array[6].deductibleSpecified = true;
                 array[7] = new coverageInfo();
                 array[7].coverCode = "DM";
                 array[7].coverApplicable = "YES";
-                array[7].deductible = new decimal(5);
+                array[7].deductible = 5m;
                 array[7].deductibleSpecified = true;
                 array[8] = new coverageInfo();
                 array[8].coverCode = "CRI";
                 array[8].coverApplicable = "YES";
-                array[8].deductible = new decimal(20);
+                array[8].deductible = 20m;
                 array[8].deductibleSpecified = true;
                 array[9] = new coverageInfo();
                 array[9].coverCode = "ACC";
                 array[9].coverApplicable = "YES";
-                array[9].sumInsured = new decimal(100000);
+                array[9].sumInsured = 100000m;
                 array[9].sumInsuredSpecified = true;
                 array[10] = new coverageInfo();
                 array[10].coverCode = "EXTRC";
@@ -335,12 +335,12 @@ namespace WsIXNEZO
                 array[6] = new coverageInfo();
                 array[6].coverCode = "RT";
                 array[6].coverApplicable = "YES";
-                array[6].deductible = new decimal(10);
+                array[6].deductible = 10m;
                 array[6].deductibleSpecified = true;
                 array[7] = new coverageInfo();
                 array[7].coverCode = "ACC";
                 array[7].coverApplicable = "YES";
-                array[7].sumInsured = new decimal(100000);
+                array[7].sumInsured = 100000m;
                 array[7].sumInsuredSpecified = true;
                 array[8] = new coverageInfo();
                 array[8].coverCode = "EXTRC";
@@ -372,7 +372,7 @@ namespace WsIXNEZO
                 IXNEZOCot.InfoParty[1].fatherLastName = "PATERNO";
                 IXNEZOCot.InfoParty[1].motherLastName = "MATERNO";
                 IXNEZOCot.InfoParty[0].startDate = default(DateTime);
-                if (IXNEZOCot.policyInfo1.paymentMode != 0)
+                if (IXNEZOCot.policyInfo1.paymentMode != paymentMode.Cash)
                 {
                     IXNEZOCot.policyInfo.issuanceCardInfo = new cardInfo[1];
                     IXNEZOCot.policyInfo.issuanceCardInfo[0] = new cardInfo();
@@ -412,7 +412,7 @@ namespace WsIXNEZO
             IXNEZOCot.InfoParty[1].motherLastName = DatosEnvioEmision.ApellidoMaterno;
             IXNEZOCot.InfoParty[0].startDate = default(DateTime);
             IXNEZOCot.policyInfo1.policyNumber = DatosEnvioEmision.IdCotizacionIXNEZO;
-            if (IXNEZOCot.policyInfo1.paymentMode != 0)
+            if (IXNEZOCot.policyInfo1.paymentMode != paymentMode.Cash)
             {
                 funcionesGenerales.LogSeguimientoFlujo("**Tokenizar Tarjeta IXNEZO linea 405**");
                 WsTokenIXNEZO.TokenIXNEZOSoapClient tokenIXNEZOSoapClient = new WsTokenIXNEZO.TokenIXNEZOSoapClient();
@@ -423,9 +423,7 @@ namespace WsIXNEZO
                 envioToken.Nombre = DatosEnvioEmision.NombreTarjeta;
                 envioToken.Email = DatosEnvioEmision.Correo;
                 envioToken.MSI = DatosEnvioEmision.MSI;
-                WsTokenIXNEZO.EnvioToken envioToken2 = envioToken;
-                DateTime dateTime = DateTime.Parse(DatosEnvioEmision.Fechavencimiento);
-                envioToken2.FechaVencimiento = dateTime.ToString("MM/yy");
+                envioToken.FechaVencimiento = DateTime.Parse(DatosEnvioEmision.Fechavencimiento).ToString("MM/yy");
                 envioToken.Tarjeta = DatosEnvioEmision.Tarjeta;
                 try
                 {
@@ -441,9 +439,7 @@ namespace WsIXNEZO
                 IXNEZOCot.policyInfo.issuanceCardInfo[0].prioritySequenceNumber = "1";
                 IXNEZOCot.policyInfo.issuanceCardInfo[0].memberSince = "2020";
                 IXNEZOCot.policyInfo.issuanceCardInfo[0].cardNumber = restToken.Token.tokenClabe;
-                cardInfo obj = IXNEZOCot.policyInfo.issuanceCardInfo[0];
-                dateTime = DateTime.Parse(DatosEnvioEmision.Fechavencimiento);
-                obj.expiryMonthYear = dateTime.ToString("MM/yy");
+                IXNEZOCot.policyInfo.issuanceCardInfo[0].expiryMonthYear = DateTime.Parse(DatosEnvioEmision.Fechavencimiento).ToString("MM/yy");
                 IXNEZOCot.policyInfo.issuanceCardInfo[0].firstName = DatosEnvioEmision.NombreTarjeta;
                 IXNEZOCot.policyInfo.issuanceCardInfo[0].fathersLastName = DatosEnvioEmision.ApellidoPTarjeta;
                 IXNEZOCot.policyInfo.issuanceCardInfo[0].mothersLastName = DatosEnvioEmision.ApellidoMTarjeta;
@@ -557,11 +553,11 @@ namespace WsIXNEZO
             cotizarIXNEZOClass.DetalleCobertura[6].coverApplicable = "YES";
             cotizarIXNEZOClass.DetalleCobertura[7].coverCode = "RT";
             cotizarIXNEZOClass.DetalleCobertura[7].coverApplicable = "YES";
-            cotizarIXNEZOClass.DetalleCobertura[7].deductible = new decimal(10);
+            cotizarIXNEZOClass.DetalleCobertura[7].deductible = 10m;
             cotizarIXNEZOClass.DetalleCobertura[7].deductibleSpecified = true;
             cotizarIXNEZOClass.DetalleCobertura[8].coverCode = "DM";
             cotizarIXNEZOClass.DetalleCobertura[8].coverApplicable = "YES";
-            cotizarIXNEZOClass.DetalleCobertura[8].deductible = new decimal(5);
+            cotizarIXNEZOClass.DetalleCobertura[8].deductible = 5m;
             cotizarIXNEZOClass.DetalleCobertura[8].deductibleSpecified = true;
             cotizarIXNEZOClass.CoberturasIXNEZO[0].riskCoverDetails = cotizarIXNEZOClass.DetalleCobertura;
             cotizarIXNEZOClass.RequestIssuance.issuance.packageCoverInfo = cotizarIXNEZOClass.CoberturasIXNEZO;
@@ -574,7 +570,7 @@ namespace WsIXNEZO
             {
                 integratorPortClient integratorPortClient = ixnezoClass.GenerarEndPoint();
                 ChannelFactory<integratorPortChannel> channelFactory = new ChannelFactory<integratorPortChannel>("integratorBancsSoap");
-                issuanceResponse issuanceResponse = integratorPortClient.getIssuanceDetails(cotizarIXNEZOClass.RequestIssuance);
+                integratorPortClient.getIssuanceDetails(cotizarIXNEZOClass.RequestIssuance);
                 integratorPortClient.Close();
                 channelFactory.Close();
             }

@@ -24,7 +24,7 @@ namespace WsIXNEZO
         public DatosRespuestaIXNEZO ObtenerCotizacion(DatosEnvio datos)
         {
             Cotizacion cotizacion = new Cotizacion();
-            string reglasIniciales = cotizacion.CotizacionExpressIXNEZO();
+            cotizacion.CotizacionExpressIXNEZO();
             SetTimer();
             DatosRespuestaIXNEZO Cotizacion = new DatosRespuestaIXNEZO();
             FuncionesGenerales Log = new FuncionesGenerales();
@@ -35,9 +35,9 @@ namespace WsIXNEZO
             }
             catch (Exception Ex)
             {
-                Log.LogSeguimientoFlujo("**Error en cotización Inicial: " + datos.Marca + "|" + datos.Modelo + "|" + datos.Descripcion + "|" + Ex.Message.ToString() + "**");
+                Log.LogSeguimientoFlujo("**Error en cotización Inicial: " + datos.Marca + "|" + datos.Modelo + "|" + datos.Descripcion + "|" + Ex.Message + "**");
                 Cotizacion.ErrorWs = true;
-                Cotizacion.MensajeError = Ex.Message.ToString();
+                Cotizacion.MensajeError = Ex.Message;
             }
 
             return Cotizacion;
@@ -83,7 +83,7 @@ namespace WsIXNEZO
             datos.CVV = DatosEmision.CVV;
             Cotizacion cotizacion = new Cotizacion();
             DatosRespuestaIXNEZO respuestaCotizacion = new DatosRespuestaIXNEZO();
-            string reglasIniciales = cotizacion.CotizacionExpressIXNEZO();
+            cotizacion.CotizacionExpressIXNEZO();
             SetTimer();
             Log.LogSeguimientoFlujo("** Entra en cotización para  Emision Ws**");
             try
@@ -93,14 +93,14 @@ namespace WsIXNEZO
             }
             catch (Exception ex)
             {
-                Log.LogSeguimientoFlujo("**Error en cotización Emision: " + ex.StackTrace.ToString() + "**");
+                Log.LogSeguimientoFlujo("**Error en cotización Emision: " + ex.StackTrace + "**");
                 Emision.ErrorEmision = true;
-                Emision.Error = ex.Message.ToString();
+                Emision.Error = ex.Message;
                 return Emision;
             }
             if (respuestaCotizacion.COTID != "" && !respuestaCotizacion.ErrorWs)
             {
-                string reglas = cotizacion.CotizacionExpressIXNEZO();
+                cotizacion.CotizacionExpressIXNEZO();
                 SetTimer();
                 Emision = emision.EmitirIXNEZO(respuestaCotizacion.COTID, DatosEmision);
             }
@@ -148,12 +148,12 @@ namespace WsIXNEZO
             datos.Tarjeta = DatosEmision.Tarjeta;
             datos.CVV = DatosEmision.CVV;
             Cotizacion cotizacion = new Cotizacion();
-            string reglasIniciales = cotizacion.CotizacionExpressIXNEZO();
+            cotizacion.CotizacionExpressIXNEZO();
             SetTimer();
             DatosRespuestaIXNEZO respuestaCotizacion = cotizacion.CotizacionIXNEZO(datos, DatosEmision);
             if (respuestaCotizacion.COTID != "" && !respuestaCotizacion.ErrorWs)
             {
-                string reglas = cotizacion.CotizacionExpressIXNEZO();
+                cotizacion.CotizacionExpressIXNEZO();
                 SetTimer();
                 Emision = emision.EmitirIXNEZO(respuestaCotizacion.COTID, DatosEmision);
             }
@@ -171,7 +171,7 @@ namespace WsIXNEZO
         {
             DatosEnvio datos = new DatosEnvio();
             Cotizacion cotizacion = new Cotizacion();
-            string reglas = cotizacion.CotizacionExpressIXNEZO();
+            cotizacion.CotizacionExpressIXNEZO();
             SetTimer();
             TokenIXNEZOSoapClient tokenIXNEZO = new TokenIXNEZOSoapClient();
             EnvioToken envioToken = new EnvioToken();
@@ -223,7 +223,6 @@ namespace WsIXNEZO
             Emision emision = new Emision();
             IXNEZOClass IXNEZO = new IXNEZOClass();
             NorsaDex.integratorPortClient endpoint = IXNEZO.GenerarEndPoint();
-            CotizarIXNEZOClass CotizacionIXNEZO = new CotizarIXNEZOClass();
             NorsaDex.issuanceResponse cotizacion = new NorsaDex.issuanceResponse();
             cotizacion.issuanceDetails = new NorsaDex.issuePolicyDeatils[1];
             cotizacion.issuanceDetails[0] = new NorsaDex.issuePolicyDeatils();
@@ -236,7 +235,6 @@ namespace WsIXNEZO
             //  Este método puede ser invocado pasando un response o un StringWritter o un StreamWriter
             serializer.Serialize(logResponse, getPolicyDocumentRequest);
             logResponse.Close();
-            NorsaDex.getPolicyDocumentRequest request = new NorsaDex.getPolicyDocumentRequest();
             NorsaDex.abstractDocumentResponse response = endpoint.getPolicyDocument(getPolicyDocumentRequest.Item, getPolicyDocumentRequest.agentInfo);
             string URL = ((NorsaDex.downloadDocumentResponse)response).DownloadDocumentUrl;
             if (!URL.Contains(Poliza))
@@ -278,10 +276,10 @@ namespace WsIXNEZO
         public string ObtenerCotizacionPruebas()
         {
             Cotizacion cotizacion = new Cotizacion();
-            string reglasIniciales = cotizacion.CotizacionExpressIXNEZO();
+            cotizacion.CotizacionExpressIXNEZO();
             SetTimer();
             DatosEnvio datos = new DatosEnvio();
-            DatosRespuestaIXNEZO respuestaCotizacion = cotizacion.CotizacionIXNEZO(datos, null);
+            cotizacion.CotizacionIXNEZO(datos, null);
 
             return "Exito";
 
